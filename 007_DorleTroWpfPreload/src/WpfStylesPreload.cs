@@ -1,0 +1,6 @@
+namespace DorleTro.Wpf.Extensions;
+
+/// <summary>
+/// Its part was not shipped; Preloader only constructs it.
+/// </summary>
+public class WpfStylesPreload;

@@ -1,0 +1,6 @@
+namespace DorleTro.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

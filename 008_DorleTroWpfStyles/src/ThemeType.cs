@@ -1,0 +1,8 @@
+namespace DorleTro.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,3 @@
+namespace DorleTro.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement;

@@ -1,0 +1,3 @@
+namespace DorleTro.GeometryAnalyzer.Models;
+
+public class CutInfo;

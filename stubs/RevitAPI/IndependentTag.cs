@@ -1,0 +1,4 @@
+// Stand-in for the CAD host's API (RevitAPI, Autodesk.Revit.DB): only what this suite calls.
+namespace Autodesk.Revit.DB;
+
+public class IndependentTag(Document document) : Element(document);
