@@ -15,14 +15,11 @@ namespace DorleTro.CommonControls.HelperClasses
             using (WebClient wc = new WebClient())
             {
                 // Download failures throw out of this method; only parse errors below become
-                // default.
-                var array = wc.DownloadData(url);
-                // Decoded as UTF-8 regardless of any charset the server sends.
-                string json = Encoding.UTF8.GetString(array);
+                // default. Decoded as UTF-8 regardless of any charset the server sends.
+                string json = Encoding.UTF8.GetString(wc.DownloadData(url));
                 try
                 {
-                    T myDeserializedClass = JsonConvert.DeserializeObject<T>(json);
-                    return myDeserializedClass;
+                    return JsonConvert.DeserializeObject<T>(json);
                 }
                 catch (Exception e)
                 {
@@ -39,15 +36,13 @@ namespace DorleTro.CommonControls.HelperClasses
         public static  List< T> DeserializeJsonFromPathList(string path)
         {
             // Missing files and malformed JSON throw here; nothing is caught.
-            var t = JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
-            return t;
+            return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
         }
         
         
         public static  T DeserializeJsonFromPath(string path)
         {
-            var t = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
-            return t;
+            return JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
         }
 
         /// <summary>
@@ -61,8 +56,7 @@ namespace DorleTro.CommonControls.HelperClasses
             // for structs.
             try
             {
-                var result = JsonConvert.DeserializeObject<T>(json);
-                return result;
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch
             {
@@ -75,8 +69,7 @@ namespace DorleTro.CommonControls.HelperClasses
             // Failures, such as self-referencing loops, return null instead of throwing.
             try
             {
-                var result = JsonConvert.SerializeObject(json);
-                return result;
+                return JsonConvert.SerializeObject(json);
             }
             catch
             {
