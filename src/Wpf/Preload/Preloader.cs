@@ -12,7 +12,6 @@ public static class Preloader
         _ = new DorleTro.Wpf.Styles.WpfStylesPreload();
         _ = new DorleTro.Wpf.Controls.Preload();
         _ = new DorleTro.Wpf.Common.Preload();
-        // Ac is named as it stands.
         _ = new Ac.WpfControls.IntegerUpDown();
         _ = new DorleTro.TreeListViewControl.TreeListViewCustom.TextChangedBehavior();
         _ = new DorleTro.HelpWindow.ToolTipModlessWindow.HelpItem();
