@@ -1,6 +1,6 @@
 namespace DorleTro.Wpf.Controls;
 
 /// <summary>
-/// Its part was not shipped; Preloader only constructs it.
+/// Constructed by Preloader so that its part is loaded.
 /// </summary>
 public class Preload;
